@@ -8,12 +8,12 @@ namespace SlickGridNet.Utils
 		/// Matches a letter or underscore followed by letters, digits or underscores; "$" and
 		/// non-ASCII letters are rejected, e.g. "a1_" matches but "1a" does not.
 		/// </summary>
-		private static Regex jsIndentifierRe = new Regex(@"^[a-zA-Z_]{1}[a-zA-Z\d_]*$", RegexOptions.Singleline | RegexOptions.Compiled);
+		private static Regex jsIdentifierRe = new Regex(@"^[a-zA-Z_]{1}[a-zA-Z\d_]*$", RegexOptions.Singleline | RegexOptions.Compiled);
 
         public static bool IsIdentifier(string value)
         {
 			// Regex.IsMatch throws on a null input, so callers must pass a non-null string.
-			return jsIndentifierRe.IsMatch(value);
+			return jsIdentifierRe.IsMatch(value);
 		}
 	}
 }
