@@ -148,7 +148,7 @@ namespace SlickGridNet
 		{
 			get
 			{
-				return (Get(DataItemColumnValueExtractorField) as string);
+				return Get(DataItemColumnValueExtractorField) as string;
 			}
 			set
 			{

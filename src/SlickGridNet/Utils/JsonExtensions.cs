@@ -12,7 +12,7 @@ namespace SlickGridNet.Utils
         {
             if (formatOutput)
             {
-                jtw.Formatting = Newtonsoft.Json.Formatting.Indented;
+                jtw.Formatting = Formatting.Indented;
                 // Indentation is one tab per nesting level.
                 jtw.IndentChar = '\t';
                 jtw.Indentation = 1;
