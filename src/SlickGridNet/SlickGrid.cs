@@ -118,8 +118,8 @@ namespace SlickGridNet
 	}
 
 	/// <summary>
-	/// Generic form of SlickGrid; TModel is unused in the shown body, so it adds only a type
-	/// parameter on top of the base.
+	/// The grid that SlickGrid.Create makes over rows of TModel; it adds only the type parameter
+	/// on top of the base.
 	/// </summary>
 	internal class SlickGrid<TModel> : SlickGrid
 	{

@@ -3,13 +3,13 @@ using Newtonsoft.Json;
 namespace SlickGridNet.Serialization
 {
 	/// <summary>
-	/// An interface to give custom name for type after serializing.
+	/// An interface to write a type as a string after serializing.
 	/// </summary>
 	[JsonConverter(typeof(ExplicitStringConverter))]
 	public interface IExplicitString
 	{
 		/// <summary>
-		/// The explicit name that will appeared after serialized object.
+		/// The string that will appear in place of the serialized object.
 		/// </summary>
 		string Value { get; }
 	}
